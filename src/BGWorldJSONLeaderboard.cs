@@ -14,3 +14,11 @@ public class ListLeaderboard
 {
     public System.Collections.Generic.List<Scores> allScores;
 }
+
+[System.Serializable]
+public class Scores
+{
+    public string name;
+
+    public int score;
+}
