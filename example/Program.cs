@@ -1,4 +1,4 @@
-// Start: an argument a "watch video" press, then a leaderboard reply from standard input.
+// Start: an argument a "watch video" press; stdin a leaderboard reply.
 using System;
 using UnityEngine;
 

@@ -21,6 +21,7 @@ public class AdsManager : MonoBehaviour
     
     void Start()
     {
+        if (Instance != this) return;
         DontDestroyOnLoad(this.gameObject);
         SceneManager.sceneLoaded += OnSceneLoaded;
 
@@ -60,7 +61,7 @@ public class AdsManager : MonoBehaviour
         // Create an empty ad request.
         AdRequest request = new AdRequest.Builder().Build();
         // Load the rewarded video ad with the request.
-       rewardBasedVideo.LoadAd(request, adUnitId);
+       RewardBasedVideoAd.Instance.LoadAd(request, adUnitId);
     }
 
     public void ShowRewardedVideo()

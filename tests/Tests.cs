@@ -9,6 +9,7 @@ public class Tests
         Camera.main = new GameObject().AddComponent<Camera>();
         var game = Camera.main.gameObject.AddComponent<Game>();
         new GameObject().AddComponent<AdsManager>();
+        new GameObject().AddComponent<AdsManager>();
         AdsManager.Instance.ShowRewardedVideo();
         Assert.Equal(1, game.videosWatched);
         Assert.True(GoogleMobileAds.Api.RewardBasedVideoAd.Instance.IsLoaded());
