@@ -56,8 +56,7 @@ public class AdsManager : MonoBehaviour
     
     public void LoadRewardedVideo()
     {
-         string adUnitId = null;
-        adUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX";
+        string adUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX";
         // Create an empty ad request.
         AdRequest request = new AdRequest.Builder().Build();
         // Load the rewarded video ad with the request.
